@@ -8,6 +8,144 @@ namespace Puma_1
 {
     public partial class Form1 : Form
     {
+        [CompilerGenerated]
+        private CheckBox _CheckBox237;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox238;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox239;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox240;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox241;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox242;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox243;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox244;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox245;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox246;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox247;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox248;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox249;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox250;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox251;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox252;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox253;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox254;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox255;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox256;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox193;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox194;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox195;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox196;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox197;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox198;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox199;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox200;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox201;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox202;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox203;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox204;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox205;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox206;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox207;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox208;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox209;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox210;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox211;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox212;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox213;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox214;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox215;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox216;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox217;
+
+        [CompilerGenerated]
+        private CheckBox _CheckBox218;
+
         internal virtual CheckBox CheckBox237
         {
             [DebuggerNonUserCode()]
@@ -194,7 +332,7 @@ namespace Puma_1
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler handler = CheckBox258_CheckedChanged;
+                EventHandler handler = CheckBox226_CheckedChanged;
                 if (_CheckBox244 != null)
                 {
                     _CheckBox244.CheckedChanged -= handler;

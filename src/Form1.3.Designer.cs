@@ -2,6 +2,53 @@ namespace Puma_1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        private System.Windows.Forms.CheckBox _CheckBox119;
+        private System.Windows.Forms.CheckBox _CheckBox120;
+        private System.Windows.Forms.CheckBox _CheckBox121;
+        private System.Windows.Forms.CheckBox _CheckBox122;
+        private System.Windows.Forms.CheckBox _CheckBox123;
+        private System.Windows.Forms.CheckBox _CheckBox124;
+        private System.Windows.Forms.CheckBox _CheckBox125;
+        private System.Windows.Forms.CheckBox _CheckBox126;
+        private System.Windows.Forms.CheckBox _CheckBox127;
+        private System.Windows.Forms.CheckBox _CheckBox128;
+        private System.Windows.Forms.CheckBox _CheckBox65;
+        private System.Windows.Forms.CheckBox _CheckBox66;
+        private System.Windows.Forms.CheckBox _CheckBox67;
+        private System.Windows.Forms.CheckBox _CheckBox68;
+        private System.Windows.Forms.CheckBox _CheckBox69;
+        private System.Windows.Forms.CheckBox _CheckBox70;
+        private System.Windows.Forms.CheckBox _CheckBox71;
+        private System.Windows.Forms.CheckBox _CheckBox72;
+        private System.Windows.Forms.CheckBox _CheckBox73;
+        private System.Windows.Forms.CheckBox _CheckBox74;
+        private System.Windows.Forms.CheckBox _CheckBox75;
+        private System.Windows.Forms.CheckBox _CheckBox76;
+        private System.Windows.Forms.CheckBox _CheckBox77;
+        private System.Windows.Forms.CheckBox _CheckBox78;
+        private System.Windows.Forms.CheckBox _CheckBox79;
+        private System.Windows.Forms.CheckBox _CheckBox80;
+        private System.Windows.Forms.CheckBox _CheckBox81;
+        private System.Windows.Forms.CheckBox _CheckBox82;
+        private System.Windows.Forms.CheckBox _CheckBox83;
+        private System.Windows.Forms.CheckBox _CheckBox84;
+        private System.Windows.Forms.CheckBox _CheckBox85;
+        private System.Windows.Forms.CheckBox _CheckBox86;
+        private System.Windows.Forms.CheckBox _CheckBox87;
+        private System.Windows.Forms.CheckBox _CheckBox88;
+        private System.Windows.Forms.CheckBox _CheckBox89;
+        private System.Windows.Forms.CheckBox _CheckBox90;
+        private System.Windows.Forms.CheckBox _CheckBox91;
+        private System.Windows.Forms.CheckBox _CheckBox92;
+        private System.Windows.Forms.CheckBox _CheckBox93;
+        private System.Windows.Forms.CheckBox _CheckBox94;
+        private System.Windows.Forms.CheckBox _CheckBox95;
+        private System.Windows.Forms.CheckBox _CheckBox96;
+        private System.Windows.Forms.CheckBox _CheckBox34;
+        private System.Windows.Forms.CheckBox _CheckBox35;
+        private System.Windows.Forms.CheckBox _CheckBox36;
+        private System.Windows.Forms.CheckBox _CheckBox37;
+
         internal virtual System.Windows.Forms.CheckBox CheckBox119
         {
             [System.Diagnostics.DebuggerNonUserCode()]

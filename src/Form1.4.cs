@@ -342,7 +342,7 @@ namespace Puma_1
             }
             // Invoke runs the handler on the UI thread and waits for it to finish before this
             // method returns.
-            Invoke(new EventHandler(u));
+            Invoke(new MethodInvoker(updateZAll));
         }
 
         /// <summary>
@@ -392,7 +392,7 @@ namespace Puma_1
                     Zones[4] = checked((UInt32)(Zones[4] & ~(long)Math.Round(Math.Pow(2, j))));
                 }
             }
-            Invoke(new EventHandler(v));
+            Invoke(new MethodInvoker(updateZAll));
         }
 
         /// <summary>
@@ -441,7 +441,7 @@ namespace Puma_1
                     Zones[5] = checked((UInt32)(Zones[5] & ~(long)Math.Round(Math.Pow(2, j))));
                 }
             }
-            Invoke(new EventHandler(w));
+            Invoke(new MethodInvoker(updateZAll));
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace Puma_1
                     Zones[6] = checked((UInt32)(Zones[6] & ~(long)Math.Round(Math.Pow(2, j))));
                 }
             }
-            Invoke(new EventHandler(x));
+            Invoke(new MethodInvoker(updateZAll));
         }
 
         /// <summary>
@@ -539,7 +539,7 @@ namespace Puma_1
                     Zones[7] = checked((UInt32)(Zones[7] & ~(long)Math.Round(Math.Pow(2, j))));
                 }
             }
-            Invoke(new EventHandler(y));
+            Invoke(new MethodInvoker(updateZAll));
         }
     }
 }

@@ -659,7 +659,7 @@ namespace Puma_1
             [DebuggerNonUserCode]
             set
             {
-                EventHandler value2 = CheckBox226_CheckedChanged;
+                EventHandler value2 = CheckBox258_CheckedChanged;
                 if (_CheckBox278 != null)
                 {
                     _CheckBox278.CheckedChanged -= value2;
