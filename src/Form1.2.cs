@@ -339,6 +339,7 @@ namespace Puma_1
                                         this.fullTS = false;
                                         this.MyTimerMode = 1;
                                         this.MyTimer.Start();
+                                        this.Invoke(new MethodInvoker(this.ButtVisible));
                                     }
                                     catch (Exception ex5)
                                     {
@@ -459,17 +460,17 @@ namespace Puma_1
                 if (found)
                 {
                     dik = checked((short)(dik + 3));
-                    // Val on "&H" plus 8 digits can return a negative number for values of
-                    // 0x80000000 and above. The checked cast to uint then throws, and this is
-                    // caught as a TS data error.
-                    allZones = checked((uint)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
+                    // Val on "&H" plus 8 digits returns a negative number for values of
+                    // 0x80000000 and above (zone 32). The unchecked cast through int keeps the
+                    // 32 bits as the uint they are.
+                    allZones = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
                 }
                 dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "Z1=", CompareMethod.Binary));
                 found = dik > 0;
                 if (found)
                 {
                     dik = checked((short)(dik + 3));
-                    this.Zones[0] = checked((uint)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
+                    this.Zones[0] = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
                 }
                 dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "Z2=", CompareMethod.Binary));
                 found = dik > 0;
@@ -477,7 +478,7 @@ namespace Puma_1
                 {
                     dik = checked((short)(dik + 3));
                     // Z2 is ORed into the Z1 mask, so Zones[0] holds the union of the two masks.
-                    this.Zones[0] = checked((uint)((long)this.Zones[0] | (long)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8)))));
+                    this.Zones[0] = this.Zones[0] | unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
                 }
                 short v2Zone = 1000;
                 ushort N = 0;

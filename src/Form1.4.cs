@@ -24,30 +24,30 @@ namespace Puma_1
                 // which keeps "ZA1=" apart from "Za=" and "Zs=" apart from "Zas=".
                 e = (Int16)Strings.InStr(1, InMsg, "ZA1=", CompareMethod.Binary);
                 // Eight hex digits follow the 4-character key, so reading starts at e + 4. The
-                // "&H" prefix makes Val read them as hexadecimal, and a value that does not fit a
-                // UInt32 throws inside the checked cast.
-                if (e > 0) Zones[1] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
+                // "&H" prefix makes Val read them as hexadecimal, as an Int32: from 0x80000000 on
+                // (zone 32) it is negative, so the unchecked cast keeps its 32 bits as the UInt32.
+                if (e > 0) Zones[1] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "ZA2=", CompareMethod.Binary);
-                if (e > 0) Zones[2] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
+                if (e > 0) Zones[2] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "ZD=", CompareMethod.Binary);
                 // Three-character keys put the hex digits at e + 3.
-                if (e > 0) Zones[3] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[3] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "ZF=", CompareMethod.Binary);
-                if (e > 0) Zones[4] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[4] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "ZI=", CompareMethod.Binary);
-                if (e > 0) Zones[5] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[5] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "ZT=", CompareMethod.Binary);
-                if (e > 0) Zones[6] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[6] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "Zs=", CompareMethod.Binary);
-                if (e > 0) Zones[7] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[7] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "Za=", CompareMethod.Binary);
-                if (e > 0) Zones[8] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[8] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "Zf=", CompareMethod.Binary);
-                if (e > 0) Zones[9] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
+                if (e > 0) Zones[9] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "Zas=", CompareMethod.Binary);
-                if (e > 0) Zones[10] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
+                if (e > 0) Zones[10] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
                 e = (Int16)Strings.InStr(1, InMsg, "Zfr=", CompareMethod.Binary);
-                if (e > 0) Zones[11] = checked((UInt32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
+                if (e > 0) Zones[11] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
                 // Each timing value is the decimal text between "=" and the next comma. If no
                 // comma follows, InStr returns 0 and the value is skipped, so the last timing
                 // field in the message needs a trailing comma.
