@@ -27,7 +27,6 @@ namespace Puma_1
         public SerialCom(string PortName)
         {
             this.Port = new SerialPort(PortName, 9600);
-            this.Port.ReadTimeout = 500;
             this.Port.Open();
             Thread reader = new Thread(this.ReadLines);
             reader.IsBackground = true;
@@ -48,20 +47,24 @@ namespace Puma_1
         {
             StringBuilder line = new StringBuilder();
             byte[] buffer = new byte[256];
-            while (this.Port.IsOpen)
+            while (true)
             {
                 int count;
                 try
                 {
-                    count = this.Port.Read(buffer, 0, buffer.Length);
-                }
-                catch (TimeoutException)
-                {
-                    continue;
+                    // Read only what has come: a read left waiting on a closed port could take
+                    // the lines of the port that Connect opens next.
+                    count = this.Port.BytesToRead;
+                    if (count == 0)
+                    {
+                        Thread.Sleep(20);
+                        continue;
+                    }
+                    count = this.Port.Read(buffer, 0, Math.Min(count, buffer.Length));
                 }
                 catch (Exception)
                 {
-                    // The port was closed under the read.
+                    // The port was closed.
                     return;
                 }
                 for (int i = 0; i < count; i++)

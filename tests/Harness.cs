@@ -81,7 +81,8 @@ namespace Puma_1.Tests
             this.WaitFor(() => (box = this.OpenMessageBox()) != null, "a message box", ms);
             // Mono's message box draws its text itself and keeps it in this field.
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-            this.Do(box.Close);
+            // As the user's click on OK does.
+            this.Do(() => box.DialogResult = DialogResult.OK);
             this.WaitFor(() => !box.Visible, "the message box to close");
             return text;
         }
