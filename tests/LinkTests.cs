@@ -10,14 +10,20 @@ namespace Puma_1.Tests
         /// <summary>Connects as the user does and waits until the full read has ended with the log.</summary>
         internal static void Connect(FormHost ui, PanelStub stub, string number = null)
         {
+            Dial(ui, stub.Link, number);
+            ui.WaitFor(() => ui.Form.Button1.Visible && ui.Form.ListBox1.Items.Count > 4, "the full read");
+        }
+
+        /// <summary>Types the port, the cable or the modem's number, and presses Connect.</summary>
+        private static void Dial(FormHost ui, string port, string number = null)
+        {
             ui.Do(() =>
             {
-                ui.Form.PortBox.Text = stub.Link;
+                ui.Form.PortBox.Text = port;
                 ui.Form.ConnTypeBox.SelectedIndex = number == null ? 0 : 1;
                 ui.Form.NumberBox.Text = number ?? "";
             });
             ui.Click("Button1");
-            ui.WaitFor(() => ui.Form.Button1.Visible && ui.Form.ListBox1.Items.Count > 4, "the full read");
         }
 
         private static bool Box(FormHost ui, Panel panel, int tag, bool enabled)
@@ -188,13 +194,7 @@ namespace Puma_1.Tests
             using (var stub = new PanelStub("--modem --number 0888123456"))
             using (var ui = new FormHost())
             {
-                ui.Do(() =>
-                {
-                    ui.Form.PortBox.Text = stub.Link;
-                    ui.Form.ConnTypeBox.SelectedIndex = 1;
-                    ui.Form.NumberBox.Text = "0888000000";
-                });
-                ui.Click("Button1");
+                Dial(ui, stub.Link, "0888000000");
                 Assert.Equal("Няма връзка с панела на номер 0888000000", ui.CloseMessageBox());
                 Assert.True(ui.Get(() => ui.Form.Button1.Visible && !ui.Form.Button2.Visible));
                 System.Threading.Thread.Sleep(1500);
@@ -208,8 +208,7 @@ namespace Puma_1.Tests
         {
             using (var ui = new FormHost())
             {
-                ui.Do(() => ui.Form.PortBox.Text = "/nonexistent/port");
-                ui.Click("Button1");
+                Dial(ui, "/nonexistent/port");
                 Assert.Equal("Грешка в порта", ui.CloseMessageBox());
                 Assert.True(ui.Get(() => ui.Form.Button1.Visible && !ui.Form.Button2.Visible));
                 Assert.False(ui.MessageBoxShown());
