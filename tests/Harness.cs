@@ -21,15 +21,25 @@ namespace Puma_1.Tests
         public FormHost()
         {
             var shown = new ManualResetEvent(false);
+            Exception failed = null;
             this.thread = new Thread(() =>
             {
-                this.Form = new Form1();
-                this.Form.Shown += (s, e) => shown.Set();
-                Application.Run(this.Form);
+                try
+                {
+                    this.Form = new Form1();
+                    this.Form.Shown += (s, e) => shown.Set();
+                    Application.Run(this.Form);
+                }
+                catch (Exception ex)
+                {
+                    failed = ex;
+                    shown.Set();
+                }
             });
             this.thread.SetApartmentState(ApartmentState.STA);
             this.thread.Start();
             Assert.True(shown.WaitOne(30000), "the window did not open");
+            Assert.Null(failed);
         }
 
         public T Get<T>(Func<T> read)

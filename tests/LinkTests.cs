@@ -135,6 +135,7 @@ namespace Puma_1.Tests
             using (var ui = new FormHost())
             {
                 Connect(ui, stub);
+                ui.WaitFor(() => ui.Form.ListBox1.Items.Cast<string>().Last().EndsWith("Restore Z3"), "the last record");
                 string[] items = ui.Get(() => ui.Form.ListBox1.Items.Cast<string>().ToArray());
                 Assert.Equal(new[] { "14.12.26 08:00:00System Reset", "14.12.26 08:05:10Close User 1",
                     "14.12.26 09:12:44Alarm Z3", "14.12.26 09:13:02Restore Z3" }, items.Skip(items.Length - 4));
