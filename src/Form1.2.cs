@@ -603,8 +603,8 @@ namespace Puma_1
                     {
                         ushort RSSI = Conversions.ToUShort(Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, (int)checked((short)(unchecked(n1 - dik)))));
                         // The value is scaled by 3 into a percentage. Values of 34 and above
-                        // exceed 100, and the ProgressBar rejects them when its Maximum is 100.
-                        ProgressBar1.Value = checked(RSSI * 3);
+                        // exceed 100, so the bar stops at its Maximum.
+                        ProgressBar1.Value = Math.Min(checked(RSSI * 3), ProgressBar1.Maximum);
 
                         this.RSSILabel.Text = "Обхват " + checked(RSSI * 3) + "%";
                         // Thresholds: below 7 is red, below 20 is yellow, and anything else is

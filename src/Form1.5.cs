@@ -153,7 +153,7 @@ namespace Puma_1
             if (tmp == 0x0137) { if (code < 0x3000) return string.Format("Alarm Z{0} Tamper", list); else return string.Format("Restore Z{0}", list); }
             if (tmp == 0x0158) return "High Temperature";
 
-            if (tmp == 0x0300) { if (code < 0x3000) return "System Trbl %d"; else return "Restore Trbl %d"; }
+            if (tmp == 0x0300) { if (code < 0x3000) return string.Format("System Trbl {0}", list); else return string.Format("Restore Trbl {0}", list); }
             if (tmp == 0x0301) { if (code < 0x3000) return "AC Loss"; else return "AC Restore"; }
             if (tmp == 0x0302) { if (code < 0x3000) return "Low Battery"; else return "Restore Battery"; }
             if (tmp == 0x0305) return "System Reset";

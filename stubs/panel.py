@@ -5,7 +5,7 @@ It keeps one panel's state, answers TS, RS, RZ, HD? and RL from it, applies PRG 
 each change as a Panel Programmed record. With --modem it first plays the modem (AT, ATD, +++,
 ATH); SIGUSR1 drops the line. Every line it receives is printed as "<< line".
 
-    python3 stubs/panel.py LINK [--modem] [--number 0888123456] [--tel] [--armed]
+    python3 stubs/panel.py LINK [--modem] [--number 0888123456] [--tel] [--armed] [--rssi 20]
 """
 import argparse
 import os
@@ -22,7 +22,7 @@ TEL_SLOTS = '1234567890'
 
 
 class Panel:
-    def __init__(self, tel, armed):
+    def __init__(self, tel, armed, rssi):
         self.version = 'v47.3' if tel else 'v52.1'
         self.sod = {'Oper': 'BG-GSM', 'APN': 'internet.bg', 'MyIP': '127.0.0.1', 'IP1': '127.0.0.1',
                     'IP2': '127.0.0.1', 'PT': '5000', 'ID': '1234'}
@@ -40,7 +40,7 @@ class Panel:
         self.ss = 0x0080 if armed else 0
         self.open_zones = 0x80000002
         self.relays = 0x0001
-        self.rssi = 20
+        self.rssi = rssi
         self.voltage = 1288
         self.modules = 2
         self.log = [('14.12.26 08:00:00', 0x1305, 0), ('14.12.26 08:05:10', 0x3401, 1),
@@ -98,8 +98,9 @@ def main():
     parser.add_argument('--number', default='0888123456', help="the modem's own number")
     parser.add_argument('--tel', action='store_true', help='report a TEL version')
     parser.add_argument('--armed', action='store_true', help='Part1 is armed')
+    parser.add_argument('--rssi', type=int, default=20, help='the signal value that TS reports')
     args = parser.parse_args()
-    panel = Panel(args.tel, args.armed)
+    panel = Panel(args.tel, args.armed, args.rssi)
     master, slave = pty.openpty()
     tty.setraw(slave)
     if os.path.lexists(args.link):

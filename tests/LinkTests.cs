@@ -129,6 +129,19 @@ namespace Puma_1.Tests
         }
 
         [Fact]
+        public void ASignalAbove33FillsTheBarAndTheRestOfTheStatus()
+        {
+            using (var stub = new PanelStub("--rssi 99"))
+            using (var ui = new FormHost())
+            {
+                Connect(ui, stub);
+                Assert.False(ui.MessageBoxShown());
+                Assert.Equal(100, ui.Get(() => ui.Form.ProgressBar1.Value));
+                Assert.StartsWith("Напрежение:", ui.Get(() => ui.Form.ULabel.Text));
+            }
+        }
+
+        [Fact]
         public void TheEventLogIsDecodedIntoTheList()
         {
             using (var stub = new PanelStub())
