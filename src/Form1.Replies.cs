@@ -17,8 +17,7 @@ namespace Puma_1
         private void ErrorHandler()
         {
             MyTimer.Stop();
-            bool flag = MyConnType == 2;
-            if (flag)
+            if (MyConnType == 2)
             {
                 try
                 {
@@ -26,7 +25,7 @@ namespace Puma_1
                     // is the guard time it needs before ATH is accepted.
                     MyCom.SendMessage("+++");
                     Thread.Sleep(1000);
-                    MyCom.SendMessage(Microsoft.VisualBasic.Constants.vbCrLf + "ATH" + Microsoft.VisualBasic.Constants.vbCrLf);
+                    MyCom.SendMessage(Constants.vbCrLf + "ATH" + Constants.vbCrLf);
 
                 }
                 catch (Exception ex)
@@ -36,8 +35,7 @@ namespace Puma_1
                 }
             }
             // A negative MyTimerMode means the closure was already reported.
-            flag = MyTimerMode >= 0;
-            if (flag)
+            if (MyTimerMode >= 0)
             {
                 MyTimerMode = -1;
                 ErrorMsg = "Връзката затворена";
@@ -71,33 +69,31 @@ namespace Puma_1
             Form1.SetTextCallback setTextCallback = new Form1.SetTextCallback(this.PublishMsg);
             // InStr is 1-based, so "== 1" means the reply begins with "MS". An "MS" anywhere else
             // does not count.
-            bool isLog = Strings.InStr(RcvMsg, "MS", CompareMethod.Binary) == 1;
-            if (isLog)
+            if (Strings.InStr(RcvMsg, "MS", CompareMethod.Binary) == 1)
             {
-                // pi is a 1-based cursor into RcvMsg. Starting at 1 and adding 2 skips the leading
+                // pos is a 1-based cursor into RcvMsg. Starting at 1 and adding 2 skips the leading
                 // "MS" tag.
-                ushort pi = 1;
-                // The array holds at most 257 records. A log with more entries makes the index run
-                // past the end and throw.
-                oneMsg[] Messagi = new oneMsg[256 + 1];
+                ushort pos = 1;
+                // i stays 0: each record is decoded into Messages[0] and shown at once.
+                oneMsg[] Messages = new oneMsg[256 + 1];
                 ushort i = 0;
                 // Each record is read as a 17-char timestamp, a 4-hex-digit event code and a
                 // 1-digit list number. The records are at fixed offsets from the "MS" tag: +2, +19
                 // and +24. The loop ends when InStr finds no further "MS" and returns 0.
-                while (pi > 0)
+                while (pos > 0)
                 {
-                    // All pi arithmetic is checked ushort. A reply longer than 65535 chars throws
+                    // All pos arithmetic is checked ushort. A reply longer than 65535 chars throws
                     // OverflowException instead of wrapping.
-                    pi = checked((ushort)(pi + 2));
-                    Messagi[(int)i].Edatetime = Microsoft.VisualBasic.Strings.Mid(RcvMsg, (int)pi, 17);
-                    pi = checked((ushort)(pi + 17));
+                    pos = checked((ushort)(pos + 2));
+                    Messages[i].Edatetime = Strings.Mid(RcvMsg, pos, 17);
+                    pos = checked((ushort)(pos + 17));
                     // The "&H" prefix makes Conversions parse the 4 chars as hex. For example,
                     // "00A3" gives 163.
-                    Messagi[(int)i].Ecode = Conversions.ToUShort("&H" + Strings.Mid(RcvMsg, (int)pi, 4));
-                    pi = checked((ushort)(pi + 5));
-                    Messagi[(int)i].Elist = Convert.ToUInt16(Conversions.ToDecimal(Strings.Mid(RcvMsg, (int)pi, 1)));
+                    Messages[i].Ecode = Conversions.ToUShort("&H" + Strings.Mid(RcvMsg, pos, 4));
+                    pos = checked((ushort)(pos + 5));
+                    Messages[i].Elist = Convert.ToUInt16(Conversions.ToDecimal(Strings.Mid(RcvMsg, pos, 1)));
 
-                    string Str = Messagi[(int)i].Edatetime + Ecode2Text(Messagi[(int)i].Ecode, Messagi[(int)i].Elist);
+                    string Str = Messages[i].Edatetime + Ecode2Text(Messages[i].Ecode, Messages[i].Elist);
 
                     // This handler runs off the UI thread, so list updates go through Invoke to
                     // PublishMsg.
@@ -107,7 +103,7 @@ namespace Puma_1
 					});
                     // The search starts at the list-number char, so the "MS" that was just
                     // consumed is not found again.
-                    pi = checked((ushort)Strings.InStr((int)pi, RcvMsg, "MS", CompareMethod.Binary));
+                    pos = checked((ushort)Strings.InStr(pos, RcvMsg, "MS", CompareMethod.Binary));
                 }
             }
             else
@@ -134,8 +130,8 @@ namespace Puma_1
                             this.Index = checked((short)(this.Index + 1));
                             try
                             {
-                                this.MyCom.SendMessage("ATD" + this.MyNumber + Microsoft.VisualBasic.Constants.vbCrLf);
-                                this.MyTimer.Interval = (double)this.longTau;
+                                this.MyCom.SendMessage("ATD" + this.MyNumber + Constants.vbCrLf);
+                                this.MyTimer.Interval = this.longTau;
                                 this.MyTimer.Start();
                             }
                             catch (Exception ex)
@@ -155,13 +151,13 @@ namespace Puma_1
                     case 2:
                         this.MyTimer.Stop();
                         // From here on, each command reply is timed with the shorter Tau.
-                        this.MyTimer.Interval = (double)this.Tau;
+                        this.MyTimer.Interval = this.Tau;
                         if (RcvVal == 5)
                         {
                             // Talk is set before TS goes out, once the line reports a connection
                             // (RcvVal 5).
                             this.MyCom.Talk = true;
-                            this.MyCom.SendMessage("TS" + Microsoft.VisualBasic.Constants.vbCrLf);
+                            this.MyCom.SendMessage("TS" + Constants.vbCrLf);
                             this.MyTimer.Start();
                             // fullTS chooses the full identification pass (steps 3 to 6) or a jump
                             // straight to polling in step 7.
@@ -199,8 +195,7 @@ namespace Puma_1
                                 // A reply counts as a TS answer only when it begins with "TS". Any
                                 // other text is ignored, the Index does not move and the timer
                                 // stays stopped.
-                                bool isTS = Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) == 1;
-                                if (isTS)
+                                if (Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) == 1)
                                 {
                                     Form1.SetTextCallback c = new Form1.SetTextCallback(this.doTS);
                                     this.Invoke(c, new object[]
@@ -209,7 +204,7 @@ namespace Puma_1
 									});
                                     try
                                     {
-                                        this.MyCom.SendMessage("RS" + Microsoft.VisualBasic.Constants.vbCrLf);
+                                        this.MyCom.SendMessage("RS" + Constants.vbCrLf);
                                         this.Index = checked((short)(this.Index + 1));
                                         this.MyTimer.Start();
                                     }
@@ -235,8 +230,7 @@ namespace Puma_1
                         {
                             if (RcvVal == 10)
                             {
-                                bool isRS = Strings.InStr(1, RcvMsg, "RS", CompareMethod.Binary) == 1;
-                                if (isRS)
+                                if (Strings.InStr(1, RcvMsg, "RS", CompareMethod.Binary) == 1)
                                 {
                                     // doVERSION must run before doRS and before the vType test
                                     // below, because doVERSION is what sets vType.
@@ -250,14 +244,13 @@ namespace Puma_1
 									{
 										RcvMsg
 									});
-                                    bool isTel = this.vType == Form1.PumaType.TypeTEL;
-                                    if (isTel)
+                                    if (this.vType == Form1.PumaType.TypeTEL)
                                     {
                                         this.Invoke(new EventHandler(this.doTelLable));
                                     }
                                     try
                                     {
-                                        this.MyCom.SendMessage("RZ" + Microsoft.VisualBasic.Constants.vbCrLf);
+                                        this.MyCom.SendMessage("RZ" + Constants.vbCrLf);
                                         this.Index = checked((short)(this.Index + 1));
                                         this.MyTimer.Start();
                                     }
@@ -283,8 +276,7 @@ namespace Puma_1
                         {
                             if (RcvVal == 10)
                             {
-                                bool isRZ = Strings.InStr(1, RcvMsg, "RZ", CompareMethod.Binary) == 1;
-                                if (isRZ)
+                                if (Strings.InStr(1, RcvMsg, "RZ", CompareMethod.Binary) == 1)
                                 {
                                     Form1.SetTextCallback c3 = new Form1.SetTextCallback(this.doRZ);
                                     this.Invoke(c3, new object[]
@@ -293,7 +285,7 @@ namespace Puma_1
 									});
                                     try
                                     {
-                                        this.MyCom.SendMessage("HD?" + Microsoft.VisualBasic.Constants.vbCrLf);
+                                        this.MyCom.SendMessage("HD?" + Constants.vbCrLf);
                                         this.Index = checked((short)(this.Index + 1));
                                         this.MyTimer.Start();
                                     }
@@ -321,8 +313,7 @@ namespace Puma_1
                             {
                                 // Unlike the other steps, this reply is matched by "NRcv="
                                 // anywhere in it, not by a leading tag.
-                                bool isNRcv = Strings.InStr(1, RcvMsg, "NRcv=", CompareMethod.Binary) > 0;
-                                if (isNRcv)
+                                if (Strings.InStr(1, RcvMsg, "NRcv=", CompareMethod.Binary) > 0)
                                 {
                                     Form1.SetTextCallback c4 = new Form1.SetTextCallback(this.doNRcv);
                                     this.Invoke(c4, new object[]
@@ -331,7 +322,7 @@ namespace Puma_1
 									});
                                     try
                                     {
-                                        this.MyCom.SendMessage("RL" + Microsoft.VisualBasic.Constants.vbCrLf);
+                                        this.MyCom.SendMessage("RL" + Constants.vbCrLf);
                                         this.Index = checked((short)(this.Index + 1));
                                         // Clearing fullTS means later TS replies no longer refresh
                                         // the zone checkboxes in doTS. The full pass happens once
@@ -362,16 +353,7 @@ namespace Puma_1
                         }
                         else
                         {
-                            bool isTS;
-                            if (RcvVal != 10 || Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) != 1)
-                            {
-                                isTS = false;
-                            }
-                            else
-                            {
-                                isTS = true;
-                            }
-                            if (isTS)
+                            if (RcvVal == 10 && Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) == 1)
                             {
                                 Form1.SetTextCallback c5 = new Form1.SetTextCallback(this.doTS);
                                 this.Invoke(c5, new object[]
@@ -399,17 +381,15 @@ namespace Puma_1
             try
             {
                 // The date/time is the 14 chars after the 2-char "TS" tag.
-                this.DTLabel.Text = "Дата/час:" + Microsoft.VisualBasic.Strings.Mid(InMsg, 3, 14);
-                short dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "SS=", CompareMethod.Binary));
-                bool isSet = dik > 0;
-                if (isSet)
+                this.DTLabel.Text = "Дата/час:" + Strings.Mid(InMsg, 3, 14);
+                short pos = checked((short)Strings.InStr(1, InMsg, "SS=", CompareMethod.Binary));
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 3));
+                    pos = checked((short)(pos + 3));
                     // SS is 4 hex digits. Bit 0x80 is partition 1 and 0x100 is partition 2. 384 is
                     // 0x180, so DisablePRG is set if either partition bit is on.
-                    this.mySysState = checked((ushort)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 4))));
-                    isSet = ((int)this.mySysState & 128) != 0;
-                    if (isSet)
+                    this.mySysState = checked((ushort)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos, 4))));
+                    if ((this.mySysState & 128) != 0)
                     {
                         this.Part1Label.BackColor = Color.Red;
                     }
@@ -417,8 +397,7 @@ namespace Puma_1
                     {
                         this.Part1Label.BackColor = Color.Lime;
                     }
-                    isSet = ((int)this.mySysState & 256) != 0;
-                    if (isSet)
+                    if ((this.mySysState & 256) != 0)
                     {
                         this.Part2Label.BackColor = Color.Red;
                     }
@@ -426,8 +405,7 @@ namespace Puma_1
                     {
                         this.Part2Label.BackColor = Color.Lime;
                     }
-                    isSet = ((int)this.mySysState & 384) != 0;
-                    if (isSet)
+                    if ((this.mySysState & 384) != 0)
                     {
                         this.DisablePRG = true;
                     }
@@ -435,8 +413,7 @@ namespace Puma_1
                     {
                         this.DisablePRG = false;
                     }
-                    isSet = ((int)this.mySysState & 512) != 0;
-                    if (isSet)
+                    if ((this.mySysState & 512) != 0)
                     {
                         this.NRcvLabel.BackColor = Color.Red;
                     }
@@ -444,8 +421,7 @@ namespace Puma_1
                     {
                         this.NRcvLabel.BackColor = Color.Lime;
                     }
-                    isSet = ((int)this.mySysState & 1024) != 0;
-                    if (isSet)
+                    if ((this.mySysState & 1024) != 0)
                     {
                         this.TamperLabel.BackColor = Color.Red;
                     }
@@ -454,52 +430,45 @@ namespace Puma_1
                         this.TamperLabel.BackColor = Color.Lime;
                     }
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "ZZ=", CompareMethod.Binary));
-                uint allZones = 0u;
-                bool found = dik > 0;
-                if (found)
+                pos = checked((short)Strings.InStr(1, InMsg, "ZZ=", CompareMethod.Binary));
+                uint activeZones = 0u;
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 3));
+                    pos = checked((short)(pos + 3));
                     // Val on "&H" plus 8 digits returns a negative number for values of
                     // 0x80000000 and above (zone 32). The unchecked cast through int keeps the
                     // 32 bits as the uint they are.
-                    allZones = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
+                    activeZones = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos, 8))));
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "Z1=", CompareMethod.Binary));
-                found = dik > 0;
-                if (found)
+                pos = checked((short)Strings.InStr(1, InMsg, "Z1=", CompareMethod.Binary));
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 3));
-                    this.Zones[0] = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
+                    pos = checked((short)(pos + 3));
+                    this.Zones[0] = unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos, 8))));
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "Z2=", CompareMethod.Binary));
-                found = dik > 0;
-                if (found)
+                pos = checked((short)Strings.InStr(1, InMsg, "Z2=", CompareMethod.Binary));
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 3));
+                    pos = checked((short)(pos + 3));
                     // Z2 is ORed into the Z1 mask, so Zones[0] holds the union of the two masks.
-                    this.Zones[0] = this.Zones[0] | unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, 8))));
+                    this.Zones[0] = this.Zones[0] | unchecked((uint)(int)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos, 8))));
                 }
-                short v2Zone = 1000;
-                ushort N = 0;
-                foreach (Control onlyChk in this.ZonesPanel.Controls)
+                short baseTag = 1000;
+                ushort found = 0;
+                foreach (Control ctl in this.ZonesPanel.Controls)
                 {
                     // Zone checkboxes are refreshed only during the full pass. Tags 1001 to 1999
                     // map to bit Tag-1001, so tag 1001 is bit 0.
-                    bool isCheckBox = this.fullTS && Strings.InStr(1, onlyChk.Name, "CheckBox", CompareMethod.Binary) > 0;
-                    if (isCheckBox)
+                    if (this.fullTS && Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                     {
-                        CheckBox ch = (CheckBox)onlyChk;
-                        bool hasTag = onlyChk.Tag != null;
-                        if (hasTag)
+                        CheckBox ch = (CheckBox)ctl;
+                        if (ctl.Tag != null)
                         {
-                            bool inRange = Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(ch.Tag, v2Zone, false), Operators.CompareObjectLess(ch.Tag, checked(v2Zone + 1000), false)));
-                            if (inRange)
+                            if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(ch.Tag, baseTag, false), Operators.CompareObjectLess(ch.Tag, checked(baseTag + 1000), false))))
                             {
-                                short j = Conversions.ToShort(Operators.SubtractObject(Operators.SubtractObject(ch.Tag, v2Zone), 1));
-                                N = checked((ushort)(N + 1));
-                                bool zoneSet = ((long)this.Zones[0] & checked((long)Math.Round(Math.Pow(2.0, (double)j)))) != 0L;
-                                if (zoneSet)
+                                short j = Conversions.ToShort(Operators.SubtractObject(Operators.SubtractObject(ch.Tag, baseTag), 1));
+                                found++;
+                                if (((long)this.Zones[0] & checked((long)Math.Round(Math.Pow(2.0, j)))) != 0L)
                                 {
                                     ch.Checked = true;
                                 }
@@ -508,8 +477,7 @@ namespace Puma_1
                                     ch.Checked = false;
                                 }
                                 // At most 32 checkboxes are updated, one per bit of the mask.
-                                bool isLast = N == 32;
-                                if (isLast)
+                                if (found == 32)
                                 {
                                     break;
                                 }
@@ -518,44 +486,38 @@ namespace Puma_1
                     }
                     else
                     {
-                        bool isLabel = Strings.InStr(1, onlyChk.Name, "Label", CompareMethod.Binary) > 0;
-                        if (isLabel)
+                        if (Strings.InStr(1, ctl.Name, "Label", CompareMethod.Binary) > 0)
                         {
                             // Zone labels use Tag-10 as the bit index, so tag 10 is zone bit 0.
                             // Only zones present in the Zones mask are coloured, red if the bit is
                             // also set in ZZ.
-                            bool isZoneLabel = Operators.ConditionalCompareObjectGreater(onlyChk.Tag, 9, false);
-                            if (isZoneLabel)
+                            if (Operators.ConditionalCompareObjectGreater(ctl.Tag, 9, false))
                             {
-                                short z = Conversions.ToShort(Operators.SubtractObject(onlyChk.Tag, 10));
-                                bool zoneSet = ((long)this.Zones[0] & checked((long)Math.Round(Math.Pow(2.0, (double)z)))) != 0L;
-                                if (zoneSet)
+                                short z = Conversions.ToShort(Operators.SubtractObject(ctl.Tag, 10));
+                                if (((long)this.Zones[0] & checked((long)Math.Round(Math.Pow(2.0, z)))) != 0L)
                                 {
-                                    bool zoneActive = ((long)allZones & checked((long)Math.Round(Math.Pow(2.0, (double)z)))) != 0L;
-                                    if (zoneActive)
+                                    if (((long)activeZones & checked((long)Math.Round(Math.Pow(2.0, z)))) != 0L)
                                     {
-                                        onlyChk.BackColor = Color.Red;
+                                        ctl.BackColor = Color.Red;
                                     }
                                     else
                                     {
-                                        onlyChk.BackColor = Color.Lime;
+                                        ctl.BackColor = Color.Lime;
                                     }
                                 }
                             }
                         }
                     }
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "RL=", CompareMethod.Binary));
-                bool isOn = dik > 0;
-                if (isOn)
+                pos = checked((short)Strings.InStr(1, InMsg, "RL=", CompareMethod.Binary));
+                if (pos > 0)
                 {
                     // myRL persists between replies. Without an "RL=" field the outputs are
                     // redrawn from the previous value.
-                    this.myRL = checked((ushort)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, dik + 3, 4))));
+                    this.myRL = checked((ushort)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 4))));
                 }
                 // Each output uses the low bit of one hex digit: 0x1, 0x10, 0x100 and 0x1000.
-                isOn = ((int)this.myRL & 1) != 0;
-                if (isOn)
+                if ((this.myRL & 1) != 0)
                 {
                     this.Out1Label.BackColor = Color.Red;
                 }
@@ -563,8 +525,7 @@ namespace Puma_1
                 {
                     this.Out1Label.BackColor = Color.Lime;
                 }
-                isOn = ((int)this.myRL & 16) != 0;
-                if (isOn)
+                if ((this.myRL & 16) != 0)
                 {
                     this.Out2Label.BackColor = Color.Red;
                 }
@@ -572,8 +533,7 @@ namespace Puma_1
                 {
                     this.Out2Label.BackColor = Color.Lime;
                 }
-                isOn = ((int)this.myRL & 256) != 0;
-                if (isOn)
+                if ((this.myRL & 256) != 0)
                 {
                     this.Out3Label.BackColor = Color.Red;
                 }
@@ -581,8 +541,7 @@ namespace Puma_1
                 {
                     this.Out3Label.BackColor = Color.Lime;
                 }
-                isOn = ((int)this.myRL & 4096) != 0;
-                if (isOn)
+                if ((this.myRL & 4096) != 0)
                 {
                     this.Out4Label.BackColor = Color.Red;
                 }
@@ -590,18 +549,16 @@ namespace Puma_1
                 {
                     this.Out4Label.BackColor = Color.Lime;
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "R=", CompareMethod.Binary));
-                bool hasRSSI = dik > 0;
-                if (hasRSSI)
+                pos = checked((short)Strings.InStr(1, InMsg, "R=", CompareMethod.Binary));
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 2));
+                    pos = checked((short)(pos + 2));
                     // The RSSI digits run from after "R=" to the next "U". If no "U" follows, the
                     // value is skipped.
-                    short n1 = checked((short)Microsoft.VisualBasic.Strings.InStr((int)dik, InMsg, "U", CompareMethod.Binary));
-                    hasRSSI = n1 > dik;
-                    if (hasRSSI)
+                    short n1 = checked((short)Strings.InStr(pos, InMsg, "U", CompareMethod.Binary));
+                    if (n1 > pos)
                     {
-                        ushort RSSI = Conversions.ToUShort(Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik, (int)checked((short)(unchecked(n1 - dik)))));
+                        ushort RSSI = Conversions.ToUShort(Strings.Mid(InMsg, pos, n1 - pos));
                         // The value is scaled by 3 into a percentage. Values of 34 and above
                         // exceed 100, so the bar stops at its Maximum.
                         ProgressBar1.Value = Math.Min(checked(RSSI * 3), ProgressBar1.Maximum);
@@ -609,15 +566,13 @@ namespace Puma_1
                         this.RSSILabel.Text = "Обхват " + checked(RSSI * 3) + "%";
                         // Thresholds: below 7 is red, below 20 is yellow, and anything else is
                         // green.
-                        bool isWeak = RSSI < 7;
-                        if (isWeak)
+                        if (RSSI < 7)
                         {
                             ProgressBar1.BackColor = Color.Red;
                         }
                         else
                         {
-                            bool isMedium = RSSI < 20;
-                            if (isMedium)
+                            if (RSSI < 20)
                             {
                                 ProgressBar1.BackColor = Color.LightYellow;
                             }
@@ -628,18 +583,16 @@ namespace Puma_1
                         }
                     }
                 }
-                dik = checked((short)Microsoft.VisualBasic.Strings.InStr(1, InMsg, "U=", CompareMethod.Binary));
-                bool hasVoltage = dik > 0;
-                if (hasVoltage)
+                pos = checked((short)Strings.InStr(1, InMsg, "U=", CompareMethod.Binary));
+                if (pos > 0)
                 {
-                    dik = checked((short)(dik + 2));
+                    pos = checked((short)(pos + 2));
                     // The voltage is read to the end of the message, so "U=" must be the last
                     // field. For example, 1288 / 103 gives 12.50 V, and on SOD units it is then
                     // divided by 1.27, giving 9.84 V.
-                    ushort voltage = Conversions.ToUShort(Microsoft.VisualBasic.Strings.Mid(InMsg, (int)dik));
+                    ushort voltage = Conversions.ToUShort(Strings.Mid(InMsg, pos));
                     double batVal = (double)voltage / 103.0;
-                    bool isSOD = this.vType == Form1.PumaType.TypeSOD;
-                    if (isSOD)
+                    if (this.vType == Form1.PumaType.TypeSOD)
                     {
                         batVal /= 1.27;
                     }
@@ -662,36 +615,31 @@ namespace Puma_1
         {
             try
             {
-                this.MyVersion = Microsoft.VisualBasic.Strings.Mid(InMsg, 3, 5);
+                this.MyVersion = Strings.Mid(InMsg, 3, 5);
                 this.Text = "Puma Версия:" + this.MyVersion;
-                bool isSOD = Strings.InStr(this.MyVersion, "v52", CompareMethod.Binary) > 0;
-                if (isSOD)
+                if (Strings.InStr(this.MyVersion, "v52", CompareMethod.Binary) > 0)
                 {
                     this.vType = Form1.PumaType.TypeSOD;
                     this.SODPanel.Visible = true;
-                    foreach (Control var in this.TelPanel.Controls)
+                    foreach (Control ctl in this.TelPanel.Controls)
                     {
-                        bool isCheckBox = Strings.InStr(1, var.Name, "CheckBox", CompareMethod.Binary) > 0;
-                        if (isCheckBox)
+                        if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                         {
-                            CheckBox chBox = (CheckBox)var;
-                            bool hasTag = var.Tag != null;
-                            if (hasTag)
+                            CheckBox chBox = (CheckBox)ctl;
+                            if (ctl.Tag != null)
                             {
                                 // On SOD units, TelPanel checkboxes tagged between 30001 and 35999
                                 // are disabled. Other checkboxes are disabled when the value of
                                 // the last three tag chars is below 8. These are never re-enabled
                                 // here; only the TEL branch enables tagged boxes.
-                                bool inRange = Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(chBox.Tag, 30000, false), Operators.CompareObjectLess(chBox.Tag, 36000, false)));
-                                if (inRange)
+                                if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(chBox.Tag, 30000, false), Operators.CompareObjectLess(chBox.Tag, 36000, false))))
                                 {
                                     chBox.Enabled = false;
                                 }
                                 else
                                 {
-                                    bool isLow = Conversion.Val(Strings.Mid(chBox.Tag.ToString(),
-                                        checked(chBox.Tag.ToString().Length - 2))) < 8.0;
-                                    if (isLow)
+                                    if (Conversion.Val(Strings.Mid(chBox.Tag.ToString(),
+                                        checked(chBox.Tag.ToString().Length - 2))) < 8.0)
                                     {
                                         chBox.Enabled = false;
                                     }
@@ -704,16 +652,14 @@ namespace Puma_1
                 {
                     this.vType = Form1.PumaType.TypeTEL;
                     this.SODPanel.Visible = false;
-                    foreach (Control chBox2 in this.TelPanel.Controls)
+                    foreach (Control ctl in this.TelPanel.Controls)
                     {
-                        bool isCheckBox = Strings.InStr(1, chBox2.Name, "CheckBox", CompareMethod.Binary) > 0;
-                        if (isCheckBox)
+                        if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                         {
-                            CheckBox var = (CheckBox)chBox2;
-                            bool hasTag = chBox2.Tag != null;
-                            if (hasTag)
+                            CheckBox chBox = (CheckBox)ctl;
+                            if (ctl.Tag != null)
                             {
-                                var.Enabled = true;
+                                chBox.Enabled = true;
                             }
                         }
                     }
