@@ -14,7 +14,7 @@ namespace Puma_1
         // Tel[1]..Tel[9] are TL1..TL9, Tel[0] is TL0.
         internal Telefon[] Tel = new Telefon[10];
         internal ushort myCFG;
-        private ushort myTO, myTI, myTP, myTT, myTD;
+        private ushort myTO, myTI, myTA, myTP, myTD;
         internal PumaType vType;
         private string MyVersion;
         private ushort mySysState;

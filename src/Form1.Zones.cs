@@ -16,117 +16,114 @@ namespace Puma_1
         /// </summary>
         private void doRZ(string InMsg)
         { 
-            Int16 d, e;
+            Int16 endPos, pos;
             try
             {
                 // InStr is 1-based and returns 0 when the key is absent, so a missing key leaves
                 // the previous Zones entry unchanged. Binary compare makes keys case-sensitive,
                 // which keeps "ZA1=" apart from "Za=" and "Zs=" apart from "Zas=".
-                e = (Int16)Strings.InStr(1, InMsg, "ZA1=", CompareMethod.Binary);
-                // Eight hex digits follow the 4-character key, so reading starts at e + 4. The
+                pos = (Int16)Strings.InStr(1, InMsg, "ZA1=", CompareMethod.Binary);
+                // Eight hex digits follow the 4-character key, so reading starts at pos + 4. The
                 // "&H" prefix makes Val read them as hexadecimal, as an Int32: from 0x80000000 on
                 // (zone 32) it is negative, so the unchecked cast keeps its 32 bits as the UInt32.
-                if (e > 0) Zones[1] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "ZA2=", CompareMethod.Binary);
-                if (e > 0) Zones[2] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "ZD=", CompareMethod.Binary);
-                // Three-character keys put the hex digits at e + 3.
-                if (e > 0) Zones[3] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "ZF=", CompareMethod.Binary);
-                if (e > 0) Zones[4] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "ZI=", CompareMethod.Binary);
-                if (e > 0) Zones[5] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "ZT=", CompareMethod.Binary);
-                if (e > 0) Zones[6] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "Zs=", CompareMethod.Binary);
-                if (e > 0) Zones[7] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "Za=", CompareMethod.Binary);
-                if (e > 0) Zones[8] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "Zf=", CompareMethod.Binary);
-                if (e > 0) Zones[9] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 3, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "Zas=", CompareMethod.Binary);
-                if (e > 0) Zones[10] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
-                e = (Int16)Strings.InStr(1, InMsg, "Zfr=", CompareMethod.Binary);
-                if (e > 0) Zones[11] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 8))));
+                if (pos > 0) Zones[1] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "ZA2=", CompareMethod.Binary);
+                if (pos > 0) Zones[2] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "ZD=", CompareMethod.Binary);
+                // Three-character keys put the hex digits at pos + 3.
+                if (pos > 0) Zones[3] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "ZF=", CompareMethod.Binary);
+                if (pos > 0) Zones[4] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "ZI=", CompareMethod.Binary);
+                if (pos > 0) Zones[5] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "ZT=", CompareMethod.Binary);
+                if (pos > 0) Zones[6] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "Zs=", CompareMethod.Binary);
+                if (pos > 0) Zones[7] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "Za=", CompareMethod.Binary);
+                if (pos > 0) Zones[8] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "Zf=", CompareMethod.Binary);
+                if (pos > 0) Zones[9] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 3, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "Zas=", CompareMethod.Binary);
+                if (pos > 0) Zones[10] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 8))));
+                pos = (Int16)Strings.InStr(1, InMsg, "Zfr=", CompareMethod.Binary);
+                if (pos > 0) Zones[11] = unchecked((UInt32)(Int32)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 8))));
                 // Each timing value is the decimal text between "=" and the next comma. If no
                 // comma follows, InStr returns 0 and the value is skipped, so the last timing
                 // field in the message needs a trailing comma.
-                e = (Int16)Strings.InStr(1, InMsg, "TO=", CompareMethod.Binary);
-                if (e > 0)
+                pos = (Int16)Strings.InStr(1, InMsg, "TO=", CompareMethod.Binary);
+                if (pos > 0)
                 {
-                    e = (Int16)(e + 3);
-                    d = (Int16)Strings.InStr(e, InMsg, ",", CompareMethod.Binary);
+                    pos = (Int16)(pos + 3);
+                    endPos = (Int16)Strings.InStr(pos, InMsg, ",", CompareMethod.Binary);
                     // This check also skips an empty value such as "TO=,", where the comma sits
-                    // right at e.
-                    if (d > e)
+                    // right at pos.
+                    if (endPos > pos)
                     {
-                        OutTimeBox.Text = Strings.Mid(InMsg, e, (Int16)(d - e));
+                        OutTimeBox.Text = Strings.Mid(InMsg, pos, (Int16)(endPos - pos));
                         // A non-numeric or negative value throws here. The catch below then stops
                         // parsing, so the fields already read stay applied and the later ones,
                         // including OS1 to OS4, are not read.
                         myTO = checked((UInt16)Conversions.ToShort(OutTimeBox.Text));
                     }
                 }
-                e = (Int16)Strings.InStr(1, InMsg, "TI=", CompareMethod.Binary);
-                if (e > 0)
+                pos = (Int16)Strings.InStr(1, InMsg, "TI=", CompareMethod.Binary);
+                if (pos > 0)
                 {
-                    e = (Int16)(e + 3);
-                    d = (Int16)Strings.InStr(e, InMsg, ",", CompareMethod.Binary);
-                    if (d > e)
+                    pos = (Int16)(pos + 3);
+                    endPos = (Int16)Strings.InStr(pos, InMsg, ",", CompareMethod.Binary);
+                    if (endPos > pos)
                     {
-                        InTimeBox.Text = Strings.Mid(InMsg, e, (Int16)(d - e));
+                        InTimeBox.Text = Strings.Mid(InMsg, pos, (Int16)(endPos - pos));
                         myTI = checked((UInt16)Conversions.ToShort(InTimeBox.Text));
                     }
                 }
-                e = (Int16)Strings.InStr(1, InMsg, "TA=", CompareMethod.Binary);
-                if (e > 0)
+                pos = (Int16)Strings.InStr(1, InMsg, "TA=", CompareMethod.Binary);
+                if (pos > 0)
                 {
-                    e = (Int16)(e + 3);
-                    d = (Int16)Strings.InStr(e, InMsg, ",", CompareMethod.Binary);
-                    if (d > e)
+                    pos = (Int16)(pos + 3);
+                    endPos = (Int16)Strings.InStr(pos, InMsg, ",", CompareMethod.Binary);
+                    if (endPos > pos)
                     {
-                        // The value from "TA=" goes into myTP, and the value from "TP=" at line 85
-                        // goes into myTT.
-                        AlarmTimeBox.Text = Strings.Mid(InMsg, e, (Int16)(d - e));
-                        myTP = checked((UInt16)Conversions.ToShort(AlarmTimeBox.Text));
+                        AlarmTimeBox.Text = Strings.Mid(InMsg, pos, (Int16)(endPos - pos));
+                        myTA = checked((UInt16)Conversions.ToShort(AlarmTimeBox.Text));
                     }
                 }
-                e = (Int16)Strings.InStr(1, InMsg, "TP=", CompareMethod.Binary);
-                if (e > 0)
+                pos = (Int16)Strings.InStr(1, InMsg, "TP=", CompareMethod.Binary);
+                if (pos > 0)
                 {
-                    e = (Int16)(e + 3);
-                    d = (Int16)Strings.InStr(e, InMsg, ",", CompareMethod.Binary);
-                    if (d > e)
+                    pos = (Int16)(pos + 3);
+                    endPos = (Int16)Strings.InStr(pos, InMsg, ",", CompareMethod.Binary);
+                    if (endPos > pos)
                     {
-                        TestPeriodBox.Text = Strings.Mid(InMsg, e, (Int16)(d - e));
-                        myTT = checked((UInt16)Conversions.ToShort(TestPeriodBox.Text));
+                        TestPeriodBox.Text = Strings.Mid(InMsg, pos, (Int16)(endPos - pos));
+                        myTP = checked((UInt16)Conversions.ToShort(TestPeriodBox.Text));
                     }
                 }
-                e = (Int16)Strings.InStr(1, InMsg, "TD=", CompareMethod.Binary);
-                if (e > 0)
+                pos = (Int16)Strings.InStr(1, InMsg, "TD=", CompareMethod.Binary);
+                if (pos > 0)
                 {
-                    e = (Int16)(e + 3);
-                    d = (Int16)Strings.InStr(e, InMsg, ",", CompareMethod.Binary);
-                    if (d > e)
+                    pos = (Int16)(pos + 3);
+                    endPos = (Int16)Strings.InStr(pos, InMsg, ",", CompareMethod.Binary);
+                    if (endPos > pos)
                     {
-                        DoorTimeBox.Text = Strings.Mid(InMsg, e, (Int16)(d - e));
+                        DoorTimeBox.Text = Strings.Mid(InMsg, pos, (Int16)(endPos - pos));
                         myTD = checked((UInt16)Conversions.ToShort(DoorTimeBox.Text));
                     }
                 }
-                e = (Int16)Strings.InStr(1, InMsg, "OS1=", CompareMethod.Binary);
+                pos = (Int16)Strings.InStr(1, InMsg, "OS1=", CompareMethod.Binary);
                 // Output settings carry four hex digits each, one 16-bit word per output.
-                if (e > 0) OutSet[0] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 4))));
-                e = (Int16)Strings.InStr(1, InMsg, "OS2=", CompareMethod.Binary);
-                if (e > 0) OutSet[1] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 4))));
-                e = (Int16)Strings.InStr(1, InMsg, "OS3=", CompareMethod.Binary);
-                if (e > 0) OutSet[2] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 4))));
-                e = (Int16)Strings.InStr(1, InMsg, "OS4=", CompareMethod.Binary);
-                if (e > 0) OutSet[3] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, e + 4, 4))));
+                if (pos > 0) OutSet[0] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 4))));
+                pos = (Int16)Strings.InStr(1, InMsg, "OS2=", CompareMethod.Binary);
+                if (pos > 0) OutSet[1] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 4))));
+                pos = (Int16)Strings.InStr(1, InMsg, "OS3=", CompareMethod.Binary);
+                if (pos > 0) OutSet[2] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 4))));
+                pos = (Int16)Strings.InStr(1, InMsg, "OS4=", CompareMethod.Binary);
+                if (pos > 0) OutSet[3] = checked((UInt16)Math.Round(Conversion.Val("&H" + Strings.Mid(InMsg, pos + 4, 4))));
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 // Shows one generic message for any parse failure; the checkbox refresh below
                 // still runs with whatever values were read.
                 MessageBox.Show("Грешка в RZ данните");
@@ -155,7 +152,7 @@ namespace Puma_1
                                 if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(CB.Tag, j, false), Operators.CompareObjectLess(CB.Tag, j + 1000, false))))
                                 {
                                     Int16 bn = (Int16)Conversions.ToShort(Operators.SubtractObject(Operators.SubtractObject(CB.Tag, j), 1));
-                                    checked { k = (UInt16)unchecked(k + 1); }
+                                    k++;
                                     // If the CheckedChanged handlers are attached, setting Checked
                                     // here runs them, and they write the same bit back into Zones.
                                     if (((long)Zones[i] & checked((long)Math.Round(Math.Pow(2, (double)bn)))) != 0) CB.Checked = true;
@@ -173,7 +170,7 @@ namespace Puma_1
                             }
                         }
                     }
-                    i = (Int16)unchecked(i + 1);
+                    i++;
                 }
                 while (i <= 11);
                 // OUTs
@@ -194,7 +191,7 @@ namespace Puma_1
                                 if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectGreater(CB.Tag, n, false), Operators.CompareObjectLess(CB.Tag, n + 1000, false))))
                                 {
                                     Int16 bn = (Int16)Conversions.ToShort(Operators.SubtractObject(Operators.SubtractObject(CB.Tag, n), 1));
-                                    checked { k = (UInt16)unchecked(k + 1); }
+                                    k++;
                                     if ((OutSet[m] & ((int)Math.Round((double)Math.Pow(2, (double)bn))))!=0) CB.Checked = true;
                                     else
                                     {
@@ -209,15 +206,14 @@ namespace Puma_1
                             }
                         }
                     }
-                    m = (Int16)unchecked(m + 1);
+                    m++;
                 }
                 while (m <= 3);
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex3 = ex;
-                MessageBox.Show(ex3.ToString());
+                MessageBox.Show(ex.ToString());
                 ProjectData.ClearProjectError();
             }
         }
@@ -226,20 +222,19 @@ namespace Puma_1
         /// </summary>
         private void doNRcv(string InMsg)
         {
-            Int16 d;
+            Int16 pos;
             try
             {
-                d = (Int16)Strings.InStr(1, InMsg, "NRcv=", CompareMethod.Binary);
-                // d is the 1-based position of "N". The 0-based index d + 4 is the character just
-                // after "=". For "NRcv=3", d = 1 and InMsg[5] is '3'. A count of two or more
+                pos = (Int16)Strings.InStr(1, InMsg, "NRcv=", CompareMethod.Binary);
+                // pos is the 1-based position of "N". The 0-based index pos + 4 is the character just
+                // after "=". For "NRcv=3", pos = 1 and InMsg[5] is '3'. A count of two or more
                 // digits shows only its first digit, and a message that ends at "=" throws and is
                 // caught below.
-                if (d > 0) NRcvLabel.Text = "Брой модули: " + InMsg[d + 4].ToString();
+                if (pos > 0) NRcvLabel.Text = "Брой модули: " + InMsg[pos + 4].ToString();
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 MessageBox.Show("Грешка в HD?");
                 ProjectData.ClearProjectError();
             }
@@ -259,11 +254,9 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked) Zones[1] = checked((UInt32)(Zones[1] | (long)Math.Round(Math.Pow(2, j))));
             else
             {
-                {
-                    // Clearing the bit is done in long and cast back, which leaves all the other
-                    // bits unchanged.
-                    Zones[1] = checked((UInt32)(Zones[1] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                // Clearing the bit is done in long and cast back, which leaves all the other
+                // bits unchanged.
+                Zones[1] = checked((UInt32)(Zones[1] & ~(long)Math.Round(Math.Pow(2, j))));
             }
         }
 
@@ -276,14 +269,12 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked) Zones[2] = checked((UInt32)(Zones[2] | (long)Math.Round(Math.Pow(2, j))));
             else
             {
-                {
-                    Zones[2] = checked((UInt32)(Zones[2] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[2] = checked((UInt32)(Zones[2] & ~(long)Math.Round(Math.Pow(2, j))));
             }
        }
 
         /// <summary>
-        /// Zones[3] to Zones[7] are zone types that may not share a zone. Checking a box here
+        /// Zones[3] to Zones[9] are zone types that may not share a zone. Checking a box here
         /// unchecks the same zone in the other types.
         /// </summary>
         private void CheckBox98_CheckedChanged(object sender, EventArgs e)
@@ -294,51 +285,45 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked)
             {
                 Zones[3] = checked((UInt32)(Zones[3] | (long)Math.Round(Math.Pow(2, j))));
+                // The types that exclude each other are the sets with tags 4001 to 10001,
+                // which are Zones[3] to Zones[9]. Zones[1], Zones[2], Zones[10] and Zones[11]
+                // are not part of this rule.
+                var lastTag = checked((Int16)(10001 + j));
+                // This walks the same bit across those sets in steps of 1000. For example,
+                // j = 5 visits tags 4006, 5006 and so on up to 10006.
+                Int16 i = checked((Int16)(4001 + j));
+                while (i <= lastTag)
                 {
-                    // The types that exclude each other are the sets with tags 4001 to 10001,
-                    // which are Zones[3] to Zones[9]. Zones[1], Zones[2], Zones[10] and Zones[11]
-                    // are not part of this rule.
-                    var mSo = checked((Int16)(10001 + j));
+                    // The box that was just checked is skipped, so it keeps its own bit
+                    // set.
+                    if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
                     {
-                        // This walks the same bit across those sets in steps of 1000. For example,
-                        // j = 5 visits tags 4006, 5006 and so on up to 10006.
-                        object i = checked((Int16)(4001 + j));
-                        while (Operators.ConditionalCompareObjectLessEqual(i, mSo, false))
+                        foreach (Control ctl in ZonesPanel.Controls)
                         {
-                            // The box that was just checked is skipped, so it keeps its own bit
-                            // set.
-                            if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
+                            if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                             {
-                                foreach (Control ctl in ZonesPanel.Controls)
+                                CheckBox CB2 = (CheckBox)ctl;
+                                if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
                                 {
-                                    if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
+                                    if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
                                     {
-                                        CheckBox CB2 = (CheckBox)ctl;
-                                        if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
-                                        {
-                                            if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
-                                            {
-                                                // Unchecking the other box raises its own
-                                                // CheckedChanged, which is where that set's bit is
-                                                // cleared, if a handler is attached. Tag values are
-                                                // unique, so the search stops at the first match.
-                                                CB2.Checked = false;
-                                                break;
-                                            }
-                                        }
+                                        // Unchecking the other box raises its own
+                                        // CheckedChanged, which is where that set's bit is
+                                        // cleared, if a handler is attached. Tag values are
+                                        // unique, so the search stops at the first match.
+                                        CB2.Checked = false;
+                                        break;
                                     }
                                 }
                             }
-                            i = checked(Operators.AddObject(i, 1000));
                         }
                     }
+                    i += 1000;
                 }
             }
             else
             {
-                {
-                    Zones[3] = checked((UInt32)(Zones[3] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[3] = checked((UInt32)(Zones[3] & ~(long)Math.Round(Math.Pow(2, j))));
             }
             // Invoke runs the handler on the UI thread and waits for it to finish before this
             // method returns.
@@ -357,40 +342,34 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked)
             {
                 Zones[4] = checked((UInt32)(Zones[4] | (long)Math.Round(Math.Pow(2, j))));
+                var lastTag = checked((Int16)(10001 + j));
+                Int16 i = checked((Int16)(4001 + j));
+                while (i <= lastTag)
                 {
-                    var mSo = checked((Int16)(10001 + j));
+                    if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
                     {
-                        object i = checked((Int16)(4001 + j));
-                        while (Operators.ConditionalCompareObjectLessEqual(i, mSo, false))
+                        foreach (Control ctl in ZonesPanel.Controls)
                         {
-                            if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
+                            if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                             {
-                                foreach (Control ctl in ZonesPanel.Controls)
+                                CheckBox CB2 = (CheckBox)ctl;
+                                if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
                                 {
-                                    if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
+                                    if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
                                     {
-                                        CheckBox CB2 = (CheckBox)ctl;
-                                        if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
-                                        {
-                                            if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
-                                            {
-                                                CB2.Checked = false;
-                                                break;
-                                            }
-                                        }
+                                        CB2.Checked = false;
+                                        break;
                                     }
                                 }
                             }
-                            i = checked(Operators.AddObject(i, 1000));
                         }
                     }
+                    i += 1000;
                 }
             }
             else
             {
-                {
-                    Zones[4] = checked((UInt32)(Zones[4] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[4] = checked((UInt32)(Zones[4] & ~(long)Math.Round(Math.Pow(2, j))));
             }
             Invoke(new MethodInvoker(updateZAll));
         }
@@ -406,40 +385,34 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked)
             {
                 Zones[5] = checked((UInt32)(Zones[5] | (long)Math.Round(Math.Pow(2, j))));
+                var lastTag = checked((Int16)(10001 + j));
+                Int16 i = checked((Int16)(4001 + j));
+                while (i <= lastTag)
                 {
-                    var mSo = checked((Int16)(10001 + j));
+                    if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
                     {
-                        object i = checked((Int16)(4001 + j));
-                        while (Operators.ConditionalCompareObjectLessEqual(i, mSo, false))
+                        foreach (Control ctl in ZonesPanel.Controls)
                         {
-                            if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
+                            if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                             {
-                                foreach (Control ctl in ZonesPanel.Controls)
+                                CheckBox CB2 = (CheckBox)ctl;
+                                if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
                                 {
-                                    if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
+                                    if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
                                     {
-                                        CheckBox CB2 = (CheckBox)ctl;
-                                        if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
-                                        {
-                                            if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
-                                            {
-                                                CB2.Checked = false;
-                                                break; 
-                                            }
-                                        }
+                                        CB2.Checked = false;
+                                        break; 
                                     }
                                 }
                             }
-                            i = checked(Operators.AddObject(i, 1000));
                         }
                     }
+                    i += 1000;
                 }
             }
             else
             {
-                {
-                    Zones[5] = checked((UInt32)(Zones[5] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[5] = checked((UInt32)(Zones[5] & ~(long)Math.Round(Math.Pow(2, j))));
             }
             Invoke(new MethodInvoker(updateZAll));
         }
@@ -455,40 +428,34 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked)
             {
                 Zones[6] = checked((UInt32)(Zones[6] | (long)Math.Round(Math.Pow(2, j))));
+                var lastTag = checked((Int16)(10001 + j));
+                Int16 i = checked((Int16)(4001 + j));
+                while (i <= lastTag)
                 {
-                    var mSo = checked((Int16)(10001 + j));
+                    if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
                     {
-                        object i = checked((Int16)(4001 + j));
-                        while (Operators.ConditionalCompareObjectLessEqual(i, mSo, false))
+                        foreach (Control ctl in ZonesPanel.Controls)
                         {
-                            if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
+                            if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                             {
-                                foreach (Control ctl in ZonesPanel.Controls)
+                                CheckBox CB2 = (CheckBox)ctl;
+                                if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
                                 {
-                                    if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
+                                    if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
                                     {
-                                        CheckBox CB2 = (CheckBox)ctl;
-                                        if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
-                                        {
-                                            if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
-                                            {
-                                                CB2.Checked = false;
-                                                break;
-                                            }
-                                        }
+                                        CB2.Checked = false;
+                                        break;
                                     }
                                 }
                             }
-                            i = checked(Operators.AddObject(i, 1000));
                         }
                     }
+                    i += 1000;
                 }
             }
             else
             {
-                {
-                    Zones[6] = checked((UInt32)(Zones[6] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[6] = checked((UInt32)(Zones[6] & ~(long)Math.Round(Math.Pow(2, j))));
             }
             Invoke(new MethodInvoker(updateZAll));
         }
@@ -504,40 +471,34 @@ namespace Puma_1
             if (CB.CheckState == CheckState.Checked)
             {
                 Zones[7] = checked((UInt32)(Zones[7] | (long)Math.Round(Math.Pow(2, j))));
+                var lastTag = checked((Int16)(10001 + j));
+                Int16 i = checked((Int16)(4001 + j));
+                while (i <= lastTag)
                 {
-                    var mSo = checked((Int16)(10001 + j));
+                    if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
                     {
-                        object i = checked((Int16)(4001 + j));
-                        while (Operators.ConditionalCompareObjectLessEqual(i, mSo, false))
+                        foreach (Control ctl in ZonesPanel.Controls)
                         {
-                            if (!Operators.ConditionalCompareObjectEqual(i, CB.Tag, false))
+                            if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                             {
-                                foreach (Control ctl in ZonesPanel.Controls)
+                                CheckBox CB2 = (CheckBox)ctl;
+                                if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
                                 {
-                                    if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
+                                    if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
                                     {
-                                        CheckBox CB2 = (CheckBox)ctl;
-                                        if (Operators.ConditionalCompareObjectGreater(CB2.Tag, 0, false))
-                                        {
-                                            if (Operators.ConditionalCompareObjectEqual(i, CB2.Tag, false) && CB2.Checked)
-                                            {
-                                                CB2.Checked = false;
-                                                break;
-                                            }
-                                        }
+                                        CB2.Checked = false;
+                                        break;
                                     }
                                 }
                             }
-                            i = checked(Operators.AddObject(i, 1000));
                         }
                     }
+                    i += 1000;
                 }
             }
             else
             {
-                {
-                    Zones[7] = checked((UInt32)(Zones[7] & ~(long)Math.Round(Math.Pow(2, j))));
-                }
+                Zones[7] = checked((UInt32)(Zones[7] & ~(long)Math.Round(Math.Pow(2, j))));
             }
             Invoke(new MethodInvoker(updateZAll));
         }
