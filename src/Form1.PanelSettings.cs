@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Collections;
 using System.Windows.Forms;
 namespace Puma_1
 {
@@ -16,7 +15,6 @@ namespace Puma_1
         /// </summary>
         private void doRS(string InMsg)
         {
-            System.Collections.IEnumerator controlEnum;
             // These are short values, so a position past 32767 in a very long message would
             // overflow the cast. The resulting exception is caught below.
             short endPos, pos;
@@ -35,7 +33,7 @@ namespace Puma_1
                     // endPos is 0 when no comma follows, and that also fails this test, so the
                     // label keeps its old text.
                     if (endPos > pos)
-                        OperLabel.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        OperLabel.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "APN=", CompareMethod.Binary);
@@ -44,7 +42,7 @@ namespace Puma_1
                     pos = (short)(pos + 4);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        APNLabel.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        APNLabel.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "MyIP=", CompareMethod.Binary);
@@ -53,7 +51,7 @@ namespace Puma_1
                     pos = (short)(pos + 5);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        IPLabel.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        IPLabel.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "IP1=", CompareMethod.Binary);
@@ -62,7 +60,7 @@ namespace Puma_1
                     pos = (short)(pos + 4);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        IP1Label.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        IP1Label.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "IP2=", CompareMethod.Binary);
@@ -71,7 +69,7 @@ namespace Puma_1
                     pos = (short)(pos + 4);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        IP2Label.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        IP2Label.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "PT=", CompareMethod.Binary);
@@ -80,7 +78,7 @@ namespace Puma_1
                     pos = (short)(pos + 3);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        PortLabel.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        PortLabel.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 // "ID=" would also match inside a longer key such as "XID="; InStr returns the
@@ -91,7 +89,7 @@ namespace Puma_1
                     pos = (short)(pos + 3);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        IDLabel.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        IDLabel.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 pos = (short)Strings.InStr(1, InMsg, "CFG=", CompareMethod.Binary);
@@ -112,18 +110,14 @@ namespace Puma_1
                 // before the next search reuses pos.
                 if (pos > 0)
                 {
-                    System.Windows.Forms.CheckBox box;
-                    System.Windows.Forms.Control ctl;
+                    CheckBox box;
 
-                    controlEnum = CFGPanel.Controls.GetEnumerator();
-
-                    while (controlEnum.MoveNext())
+                    foreach (Control ctl in CFGPanel.Controls)
                     {
-                        ctl = (System.Windows.Forms.Control)controlEnum.Current;
 
                         if (Operators.CompareString(ctl.Name, "FastKeyE", false) == 0)
                         {
-                            box = (System.Windows.Forms.CheckBox)ctl;
+                            box = (CheckBox)ctl;
                             // Bit 0 of the config byte drives FastKeyE. For example, 0xC1 checks
                             // it, while 0xC0 clears it.
                             if ((myCFG & 1) != 0)
@@ -133,7 +127,7 @@ namespace Puma_1
                         }
                         else if (Operators.CompareString(ctl.Name, "ZEmode", false) == 0)
                         {
-                            box = (System.Windows.Forms.CheckBox)ctl;
+                            box = (CheckBox)ctl;
                             // Bit 7 (128) decides whether ZEmode is available at all, and bit 6
                             // (64) is its checked state. With bit 7 clear the box is unchecked,
                             // disabled, and its label is cleared, whatever bit 6 holds.
@@ -161,7 +155,7 @@ namespace Puma_1
                     pos = (short)(pos + 3);
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
-                        TestPeriodBox.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TestPeriodBox.Text = Strings.Mid(InMsg, pos, endPos - pos);
                 }
 
                 // Each number found is copied into Tel[1..9, 0] as well as shown, so setTelCell
@@ -173,7 +167,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL1.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL1.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[1].Number = TL1.Text;
                     }
                 }
@@ -185,7 +179,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL2.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL2.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[2].Number = TL2.Text;
                     }
                 }
@@ -197,7 +191,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL3.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL3.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[3].Number = TL3.Text;
                     }
                 }
@@ -209,7 +203,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL4.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL4.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[4].Number = TL4.Text;
                     }
                 }
@@ -221,7 +215,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL5.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL5.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[5].Number = TL5.Text;
                     }
                 }
@@ -233,7 +227,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL6.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL6.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[6].Number = TL6.Text;
                     }
                 }
@@ -245,7 +239,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL7.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL7.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[7].Number = TL7.Text;
                     }
                 }
@@ -257,7 +251,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL8.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL8.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[8].Number = TL8.Text;
                     }
                 }
@@ -269,7 +263,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL9.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL9.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[9].Number = TL9.Text;
                     }
                 }
@@ -281,7 +275,7 @@ namespace Puma_1
                     endPos = (short)(Strings.InStr(pos, InMsg, ",", CompareMethod.Binary));
                     if (endPos > pos)
                     {
-                        TL0.Text = Strings.Mid(InMsg, pos, (short)(endPos - pos));
+                        TL0.Text = Strings.Mid(InMsg, pos, endPos - pos);
                         Tel[0].Number = TL0.Text;
                     }
                 }
@@ -374,7 +368,6 @@ namespace Puma_1
         /// </summary>
         private void setTelCell(ushort n, uint TSet)
         {
-            System.Collections.IEnumerator controlEnum;
             ushort found;
             ushort baseTag;
 
@@ -386,21 +379,17 @@ namespace Puma_1
             if (baseTag < 30000)
                 baseTag = 39000;
 
-            System.Windows.Forms.Control ctl;
-            System.Windows.Forms.CheckBox box;
+            CheckBox box;
             short bit;
 
-            controlEnum = TelPanel.Controls.GetEnumerator();
-
-            while (controlEnum.MoveNext())
+            foreach (Control ctl in TelPanel.Controls)
             {
-                ctl = (System.Windows.Forms.Control)controlEnum.Current;
 
                 // Only controls whose name contains "CheckBox" are cast. Any other control in
                 // TelPanel is skipped even if it has a tag in range.
                 if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
                 {
-                    box = (System.Windows.Forms.CheckBox)ctl;
+                    box = (CheckBox)ctl;
                     // The Tag is compared late-bound, so a numeric or numeric-string tag both
                     // work. A tag that cannot be compared as a number throws, and the caller's
                     // catch then shows the error box.
