@@ -61,7 +61,7 @@ namespace Puma_1
             }
             this.fullTS = true;
             this.MyTimerMode = 0;
-            this.MyTimer.Interval = (double)this.Tau;
+            this.MyTimer.Interval = this.Tau;
             this.Button2.Visible = true;
             this.Button1.Visible = false;
             this.Button3.Visible = false;

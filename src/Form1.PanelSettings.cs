@@ -403,7 +403,7 @@ namespace Puma_1
                         // This reads the stored Tel[n].TelSet, not the TSet parameter. Every
                         // caller assigns TelSet just before the call, so both hold the same value
                         // here.
-                        if ((Tel[n].TelSet & (long)Math.Round(Math.Pow(2d, (double)bit))) != 0L)
+                        if ((Tel[n].TelSet & (long)Math.Round(Math.Pow(2d, bit))) != 0L)
                             box.Checked = true;
                         else
                             box.Checked = false;

@@ -197,8 +197,7 @@ namespace Puma_1
                                 // stays stopped.
                                 if (Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) == 1)
                                 {
-                                    Form1.SetTextCallback c = new Form1.SetTextCallback(this.doTS);
-                                    this.Invoke(c, new object[]
+                                    this.Invoke(new Form1.SetTextCallback(this.doTS), new object[]
 									{
 										RcvMsg
 									});
@@ -234,13 +233,11 @@ namespace Puma_1
                                 {
                                     // doVERSION must run before doRS and before the vType test
                                     // below, because doVERSION is what sets vType.
-                                    Form1.SetTextCallback Call1 = new Form1.SetTextCallback(this.doVERSION);
-                                    this.Invoke(Call1, new object[]
+                                    this.Invoke(new Form1.SetTextCallback(this.doVERSION), new object[]
 									{
 										RcvMsg
 									});
-                                    Form1.SetTextCallback Call2 = new Form1.SetTextCallback(this.doRS);
-                                    this.Invoke(Call2, new object[]
+                                    this.Invoke(new Form1.SetTextCallback(this.doRS), new object[]
 									{
 										RcvMsg
 									});
@@ -278,8 +275,7 @@ namespace Puma_1
                             {
                                 if (Strings.InStr(1, RcvMsg, "RZ", CompareMethod.Binary) == 1)
                                 {
-                                    Form1.SetTextCallback c3 = new Form1.SetTextCallback(this.doRZ);
-                                    this.Invoke(c3, new object[]
+                                    this.Invoke(new Form1.SetTextCallback(this.doRZ), new object[]
 									{
 										RcvMsg
 									});
@@ -315,8 +311,7 @@ namespace Puma_1
                                 // anywhere in it, not by a leading tag.
                                 if (Strings.InStr(1, RcvMsg, "NRcv=", CompareMethod.Binary) > 0)
                                 {
-                                    Form1.SetTextCallback c4 = new Form1.SetTextCallback(this.doNRcv);
-                                    this.Invoke(c4, new object[]
+                                    this.Invoke(new Form1.SetTextCallback(this.doNRcv), new object[]
 									{
 										RcvMsg
 									});
@@ -355,8 +350,7 @@ namespace Puma_1
                         {
                             if (RcvVal == 10 && Strings.InStr(1, RcvMsg, "TS", CompareMethod.Binary) == 1)
                             {
-                                Form1.SetTextCallback c5 = new Form1.SetTextCallback(this.doTS);
-                                this.Invoke(c5, new object[]
+                                this.Invoke(new Form1.SetTextCallback(this.doTS), new object[]
 								{
 									RcvMsg
 								});

@@ -155,7 +155,7 @@ namespace Puma_1
                                     k++;
                                     // If the CheckedChanged handlers are attached, setting Checked
                                     // here runs them, and they write the same bit back into Zones.
-                                    if (((long)Zones[i] & checked((long)Math.Round(Math.Pow(2, (double)bn)))) != 0) CB.Checked = true;
+                                    if (((long)Zones[i] & checked((long)Math.Round(Math.Pow(2, bn)))) != 0) CB.Checked = true;
                                     else
                                     {
                                         CB.Checked = false;
@@ -192,7 +192,7 @@ namespace Puma_1
                                 {
                                     Int16 bn = (Int16)Conversions.ToShort(Operators.SubtractObject(Operators.SubtractObject(CB.Tag, n), 1));
                                     k++;
-                                    if ((OutSet[m] & ((int)Math.Round((double)Math.Pow(2, (double)bn))))!=0) CB.Checked = true;
+                                    if ((OutSet[m] & ((int)Math.Round(Math.Pow(2, bn))))!=0) CB.Checked = true;
                                     else
                                     {
                                         CB.Checked = false;

@@ -48,7 +48,7 @@ namespace Puma_1
                 {
                     // Turns bit i into zone number i+1. The list keeps a trailing comma, for
                     // example "3,".
-                    if ((czp1 & (long)Math.Round(Math.Pow(2, (double)i))) != 0) bitpos += (i + 1) + ",";
+                    if ((czp1 & (long)Math.Round(Math.Pow(2, i))) != 0) bitpos += (i + 1) + ",";
                 }
                 if (MessageBox.Show ("Зона " + bitpos + 
                     " зададена в Part1 или Part2, няма дефиниран тип!", 
@@ -65,7 +65,7 @@ namespace Puma_1
                     msg += "Зони ";
                     for (i = 0; (i <= 31); i++)
                     {
-                        if ((czp2 & (long)Math.Round(Math.Pow(2, (double)i))) != 0) msg += (i + 1) + ",";
+                        if ((czp2 & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
                     }
                     msg += " са с дефиниран тип, но не са описани в Part1 или Part2\r\n" +
                          "Те ще са активни, когато и Part1 и Part2 са под охрана\r\n" +
@@ -76,7 +76,7 @@ namespace Puma_1
                     msg += "Зони ";
                     for (i = 0; (i <= 31); i++)
                     {
-                        if ((czp12 & (long)Math.Round(Math.Pow(2, (double)i))) != 0) msg += (i + 1) + ",";
+                        if ((czp12 & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
                     }
                     msg += " са с дефинирани и в Part1 и в Part2\r\n" +
                          "Те ще са активни, когато поне Part1 или Part2 са под охрана";
