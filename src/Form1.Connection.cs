@@ -208,7 +208,7 @@ namespace Puma_1
         /// <summary>
         /// On a TEL unit numbers 1 to 6 are phone numbers with event flags, not station numbers.
         /// </summary>
-        private void doTelLable(object sender, EventArgs e)
+        private void doTelLabel(object sender, EventArgs e)
         {
             for (int n = 1; n <= 6; n++)
             {

@@ -127,7 +127,7 @@ namespace Puma_1
                         // longer than a command reply.
                         if (RcvVal == 1)
                         {
-                            this.Index = checked((short)(this.Index + 1));
+                            this.Index++;
                             try
                             {
                                 this.MyCom.SendMessage("ATD" + this.MyNumber + Constants.vbCrLf);
@@ -163,7 +163,7 @@ namespace Puma_1
                             // straight to polling in step 7.
                             if (this.fullTS)
                             {
-                                this.Index = checked((short)(this.Index + 1));
+                                this.Index++;
                                 this.MyTimerMode = 0;
                             }
                             else
@@ -204,7 +204,7 @@ namespace Puma_1
                                     try
                                     {
                                         this.MyCom.SendMessage("RS" + Constants.vbCrLf);
-                                        this.Index = checked((short)(this.Index + 1));
+                                        this.Index++;
                                         this.MyTimer.Start();
                                     }
                                     catch (Exception ex2)
@@ -243,12 +243,12 @@ namespace Puma_1
 									});
                                     if (this.vType == Form1.PumaType.TypeTEL)
                                     {
-                                        this.Invoke(new EventHandler(this.doTelLable));
+                                        this.Invoke(new EventHandler(this.doTelLabel));
                                     }
                                     try
                                     {
                                         this.MyCom.SendMessage("RZ" + Constants.vbCrLf);
-                                        this.Index = checked((short)(this.Index + 1));
+                                        this.Index++;
                                         this.MyTimer.Start();
                                     }
                                     catch (Exception ex3)
@@ -282,7 +282,7 @@ namespace Puma_1
                                     try
                                     {
                                         this.MyCom.SendMessage("HD?" + Constants.vbCrLf);
-                                        this.Index = checked((short)(this.Index + 1));
+                                        this.Index++;
                                         this.MyTimer.Start();
                                     }
                                     catch (Exception ex4)
@@ -318,7 +318,7 @@ namespace Puma_1
                                     try
                                     {
                                         this.MyCom.SendMessage("RL" + Constants.vbCrLf);
-                                        this.Index = checked((short)(this.Index + 1));
+                                        this.Index++;
                                         // Clearing fullTS means later TS replies no longer refresh
                                         // the zone checkboxes in doTS. The full pass happens once
                                         // per connection.

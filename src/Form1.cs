@@ -24,22 +24,22 @@ namespace Puma_1
             string PRG;
 
             // Union of the two partition masks. Bit i stands for zone i+1.
-            uint zp1 = Zones[1] | Zones[2];
+            uint partZones = Zones[1] | Zones[2];
 
-            // Zones placed in Part1 or Part2 whose bit is clear in Zones[0]. For example, zp1 =
+            // Zones placed in Part1 or Part2 whose bit is clear in Zones[0]. For example, partZones =
             // 0x05 and Zones[0] = 0x01 gives 0x04, so zone 3 is reported.
-            uint czp1 = (zp1 ^ Zones[0]) & zp1;
-            // Any zone that is in only one of Zones[0] and zp1. Past the check on czp1 no
+            uint untypedZones = (partZones ^ Zones[0]) & partZones;
+            // Any zone that is in only one of Zones[0] and partZones. Past the check on untypedZones no
             // partition zone is missing from Zones[0], so this leaves the zones in Zones[0] that
             // are in neither partition.
-            uint czp2 = zp1 ^ Zones[0];
+            uint unplacedZones = partZones ^ Zones[0];
 
             // Zones placed in both Part1 and Part2.
-            uint czp12 = Zones[1] & Zones[2];
+            uint sharedZones = Zones[1] & Zones[2];
 
             // MessageBox.Show with only a caption has just an OK button, so it always returns OK
             // and this branch always aborts with "".
-            if (czp1 > 0) {
+            if (untypedZones > 0) {
                 int i;
                 string bitpos;
 
@@ -48,7 +48,7 @@ namespace Puma_1
                 {
                     // Turns bit i into zone number i+1. The list keeps a trailing comma, for
                     // example "3,".
-                    if ((czp1 & (long)Math.Round(Math.Pow(2, i))) != 0) bitpos += (i + 1) + ",";
+                    if ((untypedZones & (long)Math.Round(Math.Pow(2, i))) != 0) bitpos += (i + 1) + ",";
                 }
                 if (MessageBox.Show ("Зона " + bitpos + 
                     " зададена в Part1 или Part2, няма дефиниран тип!", 
@@ -56,27 +56,27 @@ namespace Puma_1
             }
 
             // These cases are only warnings. After the message the command is still built.
-            if ((czp2 | czp12) > 0) {
+            if ((unplacedZones | sharedZones) > 0) {
                 string msg;
                 int i;
                 msg = "";
-                if (czp2 != 0)
+                if (unplacedZones != 0)
                 {
                     msg += "Зони ";
                     for (i = 0; (i <= 31); i++)
                     {
-                        if ((czp2 & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
+                        if ((unplacedZones & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
                     }
                     msg += " са с дефиниран тип, но не са описани в Part1 или Part2\r\n" +
                          "Те ще са активни, когато и Part1 и Part2 са под охрана\r\n" +
                          "\r\n";
                 }
-                if (czp12 != 0)
+                if (sharedZones != 0)
                 {
                     msg += "Зони ";
                     for (i = 0; (i <= 31); i++)
                     {
-                        if ((czp12 & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
+                        if ((sharedZones & (long)Math.Round(Math.Pow(2, i))) != 0) msg += (i + 1) + ",";
                     }
                     msg += " са с дефинирани и в Part1 и в Part2\r\n" +
                          "Те ще са активни, когато поне Part1 или Part2 са под охрана";
