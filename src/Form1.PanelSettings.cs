@@ -114,7 +114,6 @@ namespace Puma_1
 
                     foreach (Control ctl in CFGPanel.Controls)
                     {
-
                         if (Operators.CompareString(ctl.Name, "FastKeyE", false) == 0)
                         {
                             box = (CheckBox)ctl;
@@ -384,7 +383,6 @@ namespace Puma_1
 
             foreach (Control ctl in TelPanel.Controls)
             {
-
                 // Only controls whose name contains "CheckBox" are cast. Any other control in
                 // TelPanel is skipped even if it has a tag in range.
                 if (Strings.InStr(1, ctl.Name, "CheckBox", CompareMethod.Binary) > 0)
